@@ -6,9 +6,9 @@ namespace DataCapture.App
     /// 没有元数据文档可用。
     /// </summary>
     [global::System.Serializable()]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="syvafenModel", Name="Board")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="syvafenModel", Name="Board")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    public partial class Board : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class Board : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region 工厂方法
         /// <summary>
@@ -67,7 +67,7 @@ namespace DataCapture.App
         /// <summary>
         /// 没有元数据文档可用。
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int64 ID
         {
@@ -88,7 +88,7 @@ namespace DataCapture.App
                     ReportPropertyChanging("ID");
                     // For a non-nullable value type this returns the value unchanged. It is called
                     // here so every scalar setter follows the same pattern.
-                    _ID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _ID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("ID");
                     OnIDChanged();
                 }
@@ -101,7 +101,7 @@ namespace DataCapture.App
         /// <summary>
         /// 没有元数据文档可用。
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Int32> AdvertiseID
         {
@@ -117,7 +117,7 @@ namespace DataCapture.App
                 ReportPropertyChanging("AdvertiseID");
                 // Null is allowed here; the column is declared nullable, so null means "no
                 // advertise id" and is written to the database as NULL.
-                _AdvertiseID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _AdvertiseID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("AdvertiseID");
                 OnAdvertiseIDChanged();
             }
@@ -129,7 +129,7 @@ namespace DataCapture.App
         /// <summary>
         /// 没有元数据文档可用。
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Author
         {
@@ -143,7 +143,7 @@ namespace DataCapture.App
                 ReportPropertyChanging("Author");
                 // The true argument declares the string nullable, so null is stored as is. With
                 // false, SetValidValue would throw on a null value.
-                _Author = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Author = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("Author");
                 OnAuthorChanged();
             }
@@ -155,7 +155,7 @@ namespace DataCapture.App
         /// <summary>
         /// 没有元数据文档可用。
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.DateTime> CreateDate
         {
@@ -169,7 +169,7 @@ namespace DataCapture.App
                 ReportPropertyChanging("CreateDate");
                 // Stored as given, with no time zone conversion; DateTime.Kind is whatever the
                 // caller supplied.
-                _CreateDate = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _CreateDate = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("CreateDate");
                 OnCreateDateChanged();
             }
@@ -181,7 +181,7 @@ namespace DataCapture.App
         /// <summary>
         /// 没有元数据文档可用。
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Boolean EnableApplyManager
         {
@@ -197,7 +197,7 @@ namespace DataCapture.App
                 // the field write, then ReportPropertyChanged, then the Changed hook. Reporting
                 // Changed before the field write would let the tracker record the old value as the
                 // new one.
-                _EnableApplyManager = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _EnableApplyManager = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("EnableApplyManager");
                 OnEnableApplyManagerChanged();
             }
@@ -209,7 +209,7 @@ namespace DataCapture.App
         /// <summary>
         /// 没有元数据文档可用。
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Boolean EnableGuestAddTopic
         {
@@ -224,7 +224,7 @@ namespace DataCapture.App
                 // Each of the twelve guest, user and member add or view flags is a separate
                 // non-nullable column. None of them is derived from another, so the setters do not
                 // keep them consistent with each other.
-                _EnableGuestAddTopic = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _EnableGuestAddTopic = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("EnableGuestAddTopic");
                 OnEnableGuestAddTopicChanged();
             }
@@ -236,7 +236,7 @@ namespace DataCapture.App
         /// <summary>
         /// 没有元数据文档可用。
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Boolean EnableGuestAddReply
         {
@@ -248,7 +248,7 @@ namespace DataCapture.App
             {
                 OnEnableGuestAddReplyChanging(value);
                 ReportPropertyChanging("EnableGuestAddReply");
-                _EnableGuestAddReply = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _EnableGuestAddReply = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("EnableGuestAddReply");
                 OnEnableGuestAddReplyChanged();
             }
@@ -260,7 +260,7 @@ namespace DataCapture.App
         /// <summary>
         /// 没有元数据文档可用。
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Boolean EnableGuestViewTopic
         {
@@ -272,7 +272,7 @@ namespace DataCapture.App
             {
                 OnEnableGuestViewTopicChanging(value);
                 ReportPropertyChanging("EnableGuestViewTopic");
-                _EnableGuestViewTopic = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _EnableGuestViewTopic = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("EnableGuestViewTopic");
                 OnEnableGuestViewTopicChanged();
             }
@@ -284,7 +284,7 @@ namespace DataCapture.App
         /// <summary>
         /// 没有元数据文档可用。
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Boolean EnableGuestViewReply
         {
@@ -296,7 +296,7 @@ namespace DataCapture.App
             {
                 OnEnableGuestViewReplyChanging(value);
                 ReportPropertyChanging("EnableGuestViewReply");
-                _EnableGuestViewReply = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _EnableGuestViewReply = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("EnableGuestViewReply");
                 OnEnableGuestViewReplyChanged();
             }
@@ -308,7 +308,7 @@ namespace DataCapture.App
         /// <summary>
         /// 没有元数据文档可用。
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Boolean EnableUserAddTopic
         {
@@ -320,7 +320,7 @@ namespace DataCapture.App
             {
                 OnEnableUserAddTopicChanging(value);
                 ReportPropertyChanging("EnableUserAddTopic");
-                _EnableUserAddTopic = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _EnableUserAddTopic = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("EnableUserAddTopic");
                 OnEnableUserAddTopicChanged();
             }
@@ -332,7 +332,7 @@ namespace DataCapture.App
         /// <summary>
         /// 没有元数据文档可用。
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Boolean EnableUserAddReply
         {
@@ -344,7 +344,7 @@ namespace DataCapture.App
             {
                 OnEnableUserAddReplyChanging(value);
                 ReportPropertyChanging("EnableUserAddReply");
-                _EnableUserAddReply = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _EnableUserAddReply = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("EnableUserAddReply");
                 OnEnableUserAddReplyChanged();
             }
@@ -356,7 +356,7 @@ namespace DataCapture.App
         /// <summary>
         /// 没有元数据文档可用。
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Boolean EnableUserViewTopic
         {
@@ -368,7 +368,7 @@ namespace DataCapture.App
             {
                 OnEnableUserViewTopicChanging(value);
                 ReportPropertyChanging("EnableUserViewTopic");
-                _EnableUserViewTopic = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _EnableUserViewTopic = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("EnableUserViewTopic");
                 OnEnableUserViewTopicChanged();
             }
@@ -380,7 +380,7 @@ namespace DataCapture.App
         /// <summary>
         /// 没有元数据文档可用。
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Boolean EnableUserViewReply
         {
@@ -392,7 +392,7 @@ namespace DataCapture.App
             {
                 OnEnableUserViewReplyChanging(value);
                 ReportPropertyChanging("EnableUserViewReply");
-                _EnableUserViewReply = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _EnableUserViewReply = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("EnableUserViewReply");
                 OnEnableUserViewReplyChanged();
             }
@@ -404,7 +404,7 @@ namespace DataCapture.App
         /// <summary>
         /// 没有元数据文档可用。
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Boolean EnableMemberAddTopic
         {
@@ -416,7 +416,7 @@ namespace DataCapture.App
             {
                 OnEnableMemberAddTopicChanging(value);
                 ReportPropertyChanging("EnableMemberAddTopic");
-                _EnableMemberAddTopic = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _EnableMemberAddTopic = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("EnableMemberAddTopic");
                 OnEnableMemberAddTopicChanged();
             }
@@ -428,7 +428,7 @@ namespace DataCapture.App
         /// <summary>
         /// 没有元数据文档可用。
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Boolean EnableMemberAddReply
         {
@@ -440,7 +440,7 @@ namespace DataCapture.App
             {
                 OnEnableMemberAddReplyChanging(value);
                 ReportPropertyChanging("EnableMemberAddReply");
-                _EnableMemberAddReply = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _EnableMemberAddReply = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("EnableMemberAddReply");
                 OnEnableMemberAddReplyChanged();
             }
@@ -452,7 +452,7 @@ namespace DataCapture.App
         /// <summary>
         /// 没有元数据文档可用。
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Boolean EnableMemberViewTopic
         {
@@ -464,7 +464,7 @@ namespace DataCapture.App
             {
                 OnEnableMemberViewTopicChanging(value);
                 ReportPropertyChanging("EnableMemberViewTopic");
-                _EnableMemberViewTopic = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _EnableMemberViewTopic = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("EnableMemberViewTopic");
                 OnEnableMemberViewTopicChanged();
             }
@@ -476,7 +476,7 @@ namespace DataCapture.App
         /// <summary>
         /// 没有元数据文档可用。
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Boolean EnableMemberViewReply
         {
@@ -488,7 +488,7 @@ namespace DataCapture.App
             {
                 OnEnableMemberViewReplyChanging(value);
                 ReportPropertyChanging("EnableMemberViewReply");
-                _EnableMemberViewReply = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _EnableMemberViewReply = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("EnableMemberViewReply");
                 OnEnableMemberViewReplyChanged();
             }
@@ -500,7 +500,7 @@ namespace DataCapture.App
         /// <summary>
         /// 没有元数据文档可用。
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Boolean IsCheckTopic
         {
@@ -514,7 +514,7 @@ namespace DataCapture.App
                 ReportPropertyChanging("IsCheckTopic");
                 // Non-nullable like the other flags, so a board loaded from the database always
                 // has a concrete true or false here, never null.
-                _IsCheckTopic = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _IsCheckTopic = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("IsCheckTopic");
                 OnIsCheckTopicChanged();
             }
@@ -526,7 +526,7 @@ namespace DataCapture.App
         /// <summary>
         /// 没有元数据文档可用。
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Boolean IsCheckReply
         {
@@ -538,7 +538,7 @@ namespace DataCapture.App
             {
                 OnIsCheckReplyChanging(value);
                 ReportPropertyChanging("IsCheckReply");
-                _IsCheckReply = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _IsCheckReply = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("IsCheckReply");
                 OnIsCheckReplyChanged();
             }
@@ -550,7 +550,7 @@ namespace DataCapture.App
         /// <summary>
         /// 没有元数据文档可用。
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Boolean IsOpened
         {
@@ -562,7 +562,7 @@ namespace DataCapture.App
             {
                 OnIsOpenedChanging(value);
                 ReportPropertyChanging("IsOpened");
-                _IsOpened = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _IsOpened = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("IsOpened");
                 OnIsOpenedChanged();
             }
@@ -574,7 +574,7 @@ namespace DataCapture.App
         /// <summary>
         /// 没有元数据文档可用。
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Boolean IsPassed
         {
@@ -586,7 +586,7 @@ namespace DataCapture.App
             {
                 OnIsPassedChanging(value);
                 ReportPropertyChanging("IsPassed");
-                _IsPassed = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _IsPassed = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("IsPassed");
                 OnIsPassedChanged();
             }
@@ -598,7 +598,7 @@ namespace DataCapture.App
         /// <summary>
         /// 没有元数据文档可用。
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Name
         {
@@ -611,7 +611,7 @@ namespace DataCapture.App
                 OnNameChanging(value);
                 ReportPropertyChanging("Name");
                 // Nullable string; an empty string and null are kept as distinct values.
-                _Name = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Name = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("Name");
                 OnNameChanged();
             }
@@ -623,7 +623,7 @@ namespace DataCapture.App
         /// <summary>
         /// 没有元数据文档可用。
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Int32> ReplyCount
         {
@@ -637,7 +637,7 @@ namespace DataCapture.App
                 ReportPropertyChanging("ReplyCount");
                 // Counts are nullable and never recomputed here. A null count is different from
                 // zero, so code that reads them must handle both.
-                _ReplyCount = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _ReplyCount = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("ReplyCount");
                 OnReplyCountChanged();
             }
@@ -649,7 +649,7 @@ namespace DataCapture.App
         /// <summary>
         /// 没有元数据文档可用。
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Int32> TopicCount
         {
@@ -661,7 +661,7 @@ namespace DataCapture.App
             {
                 OnTopicCountChanging(value);
                 ReportPropertyChanging("TopicCount");
-                _TopicCount = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _TopicCount = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("TopicCount");
                 OnTopicCountChanged();
             }
@@ -673,7 +673,7 @@ namespace DataCapture.App
         /// <summary>
         /// 没有元数据文档可用。
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Int32> UserID
         {
@@ -688,7 +688,7 @@ namespace DataCapture.App
                 // Plain nullable Int32 column and not a navigation property. It is Int32 while
                 // User.ID is Int64, so an ID above Int32.MaxValue (2147483647) cannot be stored
                 // here.
-                _UserID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _UserID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("UserID");
                 OnUserIDChanged();
             }
@@ -703,9 +703,9 @@ namespace DataCapture.App
     /// 没有元数据文档可用。
     /// </summary>
     [global::System.Serializable()]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="syvafenModel", Name="User")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="syvafenModel", Name="User")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    public partial class User : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class User : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region 工厂方法
         /// <summary>
@@ -729,7 +729,7 @@ namespace DataCapture.App
         /// <summary>
         /// 没有元数据文档可用。
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int64 ID
         {
@@ -745,7 +745,7 @@ namespace DataCapture.App
                 {
                     OnIDChanging(value);
                     ReportPropertyChanging("ID");
-                    _ID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _ID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("ID");
                     OnIDChanged();
                 }
@@ -758,7 +758,7 @@ namespace DataCapture.App
         /// <summary>
         /// 没有元数据文档可用。
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.DateTime> CreateDate
         {
@@ -770,7 +770,7 @@ namespace DataCapture.App
             {
                 OnCreateDateChanging(value);
                 ReportPropertyChanging("CreateDate");
-                _CreateDate = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _CreateDate = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("CreateDate");
                 OnCreateDateChanged();
             }
@@ -782,7 +782,7 @@ namespace DataCapture.App
         /// <summary>
         /// 没有元数据文档可用。
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Boolean IsOpened
         {
@@ -794,7 +794,7 @@ namespace DataCapture.App
             {
                 OnIsOpenedChanging(value);
                 ReportPropertyChanging("IsOpened");
-                _IsOpened = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _IsOpened = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("IsOpened");
                 OnIsOpenedChanged();
             }
@@ -806,7 +806,7 @@ namespace DataCapture.App
         /// <summary>
         /// 没有元数据文档可用。
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Boolean IsPassed
         {
@@ -818,7 +818,7 @@ namespace DataCapture.App
             {
                 OnIsPassedChanging(value);
                 ReportPropertyChanging("IsPassed");
-                _IsPassed = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _IsPassed = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("IsPassed");
                 OnIsPassedChanged();
             }
@@ -830,7 +830,7 @@ namespace DataCapture.App
         /// <summary>
         /// 没有元数据文档可用。
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Int32> HitCount
         {
@@ -844,7 +844,7 @@ namespace DataCapture.App
                 ReportPropertyChanging("HitCount");
                 // Nullable counter; the setter adds no range check, so negative values pass
                 // through unchanged.
-                _HitCount = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _HitCount = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("HitCount");
                 OnHitCountChanged();
             }
@@ -856,7 +856,7 @@ namespace DataCapture.App
         /// <summary>
         /// 没有元数据文档可用。
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.DateTime> LastLoginDate
         {
@@ -869,7 +869,7 @@ namespace DataCapture.App
                 OnLastLoginDateChanging(value);
                 ReportPropertyChanging("LastLoginDate");
                 // Kept exactly as assigned, with no conversion, like CreateDate.
-                _LastLoginDate = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _LastLoginDate = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("LastLoginDate");
                 OnLastLoginDateChanged();
             }
@@ -881,7 +881,7 @@ namespace DataCapture.App
         /// <summary>
         /// 没有元数据文档可用。
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String LastLoginIP
         {
@@ -894,7 +894,7 @@ namespace DataCapture.App
                 OnLastLoginIPChanging(value);
                 ReportPropertyChanging("LastLoginIP");
                 // Free-form nullable string; the setter does not check its format.
-                _LastLoginIP = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _LastLoginIP = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("LastLoginIP");
                 OnLastLoginIPChanged();
             }
@@ -906,7 +906,7 @@ namespace DataCapture.App
         /// <summary>
         /// 没有元数据文档可用。
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Int32> LoginCount
         {
@@ -920,7 +920,7 @@ namespace DataCapture.App
                 ReportPropertyChanging("LoginCount");
                 // Not incremented anywhere in this model. Callers must read, add and assign it
                 // themselves, and starting from null needs an explicit default.
-                _LoginCount = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _LoginCount = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("LoginCount");
                 OnLoginCountChanged();
             }
@@ -932,7 +932,7 @@ namespace DataCapture.App
         /// <summary>
         /// 没有元数据文档可用。
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Name
         {
@@ -944,7 +944,7 @@ namespace DataCapture.App
             {
                 OnNameChanging(value);
                 ReportPropertyChanging("Name");
-                _Name = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Name = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("Name");
                 OnNameChanged();
             }
@@ -956,7 +956,7 @@ namespace DataCapture.App
         /// <summary>
         /// 没有元数据文档可用。
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Password
         {
@@ -970,7 +970,7 @@ namespace DataCapture.App
                 ReportPropertyChanging("Password");
                 // Stored exactly as assigned; this layer applies no transformation before the
                 // value is tracked and saved.
-                _Password = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Password = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("Password");
                 OnPasswordChanged();
             }
@@ -982,7 +982,7 @@ namespace DataCapture.App
         /// <summary>
         /// 没有元数据文档可用。
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String PhotoUrl
         {
@@ -994,7 +994,7 @@ namespace DataCapture.App
             {
                 OnPhotoUrlChanging(value);
                 ReportPropertyChanging("PhotoUrl");
-                _PhotoUrl = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _PhotoUrl = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("PhotoUrl");
                 OnPhotoUrlChanged();
             }
@@ -1006,7 +1006,7 @@ namespace DataCapture.App
         /// <summary>
         /// 没有元数据文档可用。
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String QQ
         {
@@ -1018,7 +1018,7 @@ namespace DataCapture.App
             {
                 OnQQChanging(value);
                 ReportPropertyChanging("QQ");
-                _QQ = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _QQ = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("QQ");
                 OnQQChanged();
             }
@@ -1030,7 +1030,7 @@ namespace DataCapture.App
         /// <summary>
         /// 没有元数据文档可用。
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String ProtectCode
         {
@@ -1043,7 +1043,7 @@ namespace DataCapture.App
                 OnProtectCodeChanging(value);
                 ReportPropertyChanging("ProtectCode");
                 // Nullable string stored as given, with the same tracking pattern as Password.
-                _ProtectCode = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _ProtectCode = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("ProtectCode");
                 OnProtectCodeChanged();
             }
@@ -1055,7 +1055,7 @@ namespace DataCapture.App
         /// <summary>
         /// 没有元数据文档可用。
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Sex
         {
@@ -1068,7 +1068,7 @@ namespace DataCapture.App
                 OnSexChanging(value);
                 ReportPropertyChanging("Sex");
                 // Free-form nullable string; no set of allowed values is enforced here.
-                _Sex = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Sex = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("Sex");
                 OnSexChanged();
             }

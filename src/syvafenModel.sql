@@ -1,0 +1,45 @@
+-- Creates the tables of the syvafenModel store model (syvafenModel.ssdl) in a new SQLite database.
+CREATE TABLE "Board" (
+    "ID" integer NOT NULL PRIMARY KEY,
+    "AdvertiseID" int,
+    "Author" nvarchar,
+    "CreateDate" datetime,
+    "EnableApplyManager" bit NOT NULL,
+    "EnableGuestAddTopic" bit NOT NULL,
+    "EnableGuestAddReply" bit NOT NULL,
+    "EnableGuestViewTopic" bit NOT NULL,
+    "EnableGuestViewReply" bit NOT NULL,
+    "EnableUserAddTopic" bit NOT NULL,
+    "EnableUserAddReply" bit NOT NULL,
+    "EnableUserViewTopic" bit NOT NULL,
+    "EnableUserViewReply" bit NOT NULL,
+    "EnableMemberAddTopic" bit NOT NULL,
+    "EnableMemberAddReply" bit NOT NULL,
+    "EnableMemberViewTopic" bit NOT NULL,
+    "EnableMemberViewReply" bit NOT NULL,
+    "IsCheckTopic" bit NOT NULL,
+    "IsCheckReply" bit NOT NULL,
+    "IsOpened" bit NOT NULL,
+    "IsPassed" bit NOT NULL,
+    "Name" nvarchar,
+    "ReplyCount" int,
+    "TopicCount" int,
+    "UserID" int
+);
+
+CREATE TABLE "User" (
+    "ID" integer NOT NULL PRIMARY KEY,
+    "CreateDate" datetime,
+    "IsOpened" bit NOT NULL,
+    "IsPassed" bit NOT NULL,
+    "HitCount" int,
+    "LastLoginDate" datetime,
+    "LastLoginIP" nvarchar,
+    "LoginCount" int,
+    "Name" nvarchar,
+    "Password" nvarchar,
+    "PhotoUrl" nvarchar,
+    "QQ" nvarchar,
+    "ProtectCode" nvarchar,
+    "Sex" nvarchar
+);
