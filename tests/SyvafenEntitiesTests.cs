@@ -77,7 +77,8 @@ namespace DataCapture.App.Tests
             // One board per flag, with only that flag true, catches a flag passed to or stored in
             // another one's place.
             MethodInfo create = typeof(Board).GetMethod("CreateBoard");
-            int flags = create.GetParameters().Length - 1;
+            ParameterInfo[] flagParameters = create.GetParameters().Skip(1).ToArray();
+            int flags = flagParameters.Length;
             var boards = Enumerable.Range(0, flags).Select(i =>
                 (Board)create.Invoke(null, new object[] { (long)i + 1 }
                     .Concat(Enumerable.Range(0, flags).Select(j => (object)(i == j))).ToArray())).ToList();
@@ -101,7 +102,6 @@ namespace DataCapture.App.Tests
                 foreach (Board board in boards)
                 {
                     AssertSameScalars(board, stored[board.ID]);
-                    ParameterInfo[] flagParameters = create.GetParameters().Skip(1).ToArray();
                     for (int j = 0; j < flags; j++)
                     {
                         string name = char.ToUpperInvariant(flagParameters[j].Name[0]) + flagParameters[j].Name.Substring(1);
